@@ -65,8 +65,7 @@ namespace Tambola_App
                         completedList.Add(no);
                         // The label is found by Name, so board labels must stay named "n1" to
                         // "n90".
-                        Label lb = (Label)(this.Controls["n" + no]);
-                        lb.ForeColor = Color.Red;
+                        this.Controls["n" + no].ForeColor = Color.Red;
                         // History shifts before the current value is overwritten: after calls 5,
                         // 12, 40 the labels read 40, 12, 5.
                         lblPrv2.Text = lblPrv1.Text;
@@ -117,8 +116,7 @@ namespace Tambola_App
         {
             for (int i = 1; i <= 90; i++)
             {
-                Label lb = (Label)(this.Controls["n" + i]);
-                lb.ForeColor = Color.Black;
+                this.Controls["n" + i].ForeColor = Color.Black;
             }
             lblCurrent.Text = "0";
             lblPrv1.Text = "0";
