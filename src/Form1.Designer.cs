@@ -1086,7 +1086,6 @@ namespace Tambola_App {
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1453, 745);
-            this.KeyPreview = true;
             this.Controls.Add(this.btnReset);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.lblPrv2);
